@@ -1,5 +1,4 @@
 #pragma warning disable 1591, 0612, 3021, 8981
-#region Designer generated code
 
 using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
@@ -295,5 +294,3 @@ namespace Google.Draroro.Shared.V1 {
   }
 
 }
-
-#endregion Designer generated code

@@ -111,8 +111,8 @@ namespace Google.Draroro.Shared.V1 {
       _hasBits0 &= ~1;
     }
 
-    [global::System.ObsoleteAttribute]
     private bool speedBumpDisabled_;
+    [global::System.ObsoleteAttribute]
     public bool SpeedBumpDisabled {
       get { if ((_hasBits0 & 2) != 0) { return speedBumpDisabled_; } else { return false; } }
       set {
@@ -157,8 +157,8 @@ namespace Google.Draroro.Shared.V1 {
       }
     }
 
-    [global::System.ObsoleteAttribute]
     private global::Google.Draroro.Shared.V1.GameSetting.Types.WindowMode windowMode_;
+    [global::System.ObsoleteAttribute]
     public global::Google.Draroro.Shared.V1.GameSetting.Types.WindowMode WindowMode {
       get { if ((_hasBits0 & 4) != 0) { return windowMode_; } else { return 0; } }
       set {
