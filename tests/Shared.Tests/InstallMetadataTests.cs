@@ -121,6 +121,9 @@ namespace Shared.Tests {
       Assert.Equal(unset, atDefaults);
       Assert.Equal(unset.GetHashCode(), atDefaults.GetHashCode());
       Assert.NotEqual(unset, new InstallationDetails { RequiresElevation = true });
+      var emptyNames = new WpkInstallerDownloadConfig { PackageName = "" };
+      Assert.Equal(new WpkInstallerDownloadConfig(), emptyNames);
+      Assert.Equal(new WpkInstallerDownloadConfig().GetHashCode(), emptyNames.GetHashCode());
 
       Assert.NotEqual(new UpdateSidebarState(), new UpdateSidebarState { SidebarVisibility = SidebarState.Types.SidebarVisibility.Unknown });
       Assert.NotEqual(

@@ -380,8 +380,8 @@ namespace Google.Draroro.Shared.V1 {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
-      if (HasPackageName) hash ^= PackageName.GetHashCode();
-      if (HasVersionName) hash ^= VersionName.GetHashCode();
+      if (PackageName.Length != 0) hash ^= PackageName.GetHashCode();
+      if (VersionName.Length != 0) hash ^= VersionName.GetHashCode();
       if (installationDetails_ != null) hash ^= InstallationDetails.GetHashCode();
       if (launchDetails_ != null) hash ^= LaunchDetails.GetHashCode();
       if (uninstallationDetails_ != null) hash ^= UninstallationDetails.GetHashCode();
