@@ -10,7 +10,7 @@ namespace Google.Draroro.Shared.V1 {
 /// </summary>
 public static class DynastyMetadataStrippedReflection {
   #region Descriptor
-  /// <summary>File descriptor for Play/games/battlestar/shared/v1/proto/dynasty_metadata_stripped.proto</summary>
+  /// <summary>File descriptor for play/games/battlestar/shared/v1/proto/dynasty_metadata_stripped.proto</summary>
   public static pbr::FileDescriptor Descriptor {
     // Reading this property runs the static constructor first, so the value is never null once it
     // is returned.
@@ -95,7 +95,7 @@ public static class DynastyMetadataStrippedReflection {
     // must follow the order in which the descriptor declares its messages, because the runtime
     // pairs them by position. DynastyMetadata must stay first to match MessageTypes[0]. In each
     // entry, the first name array gives the CLR property for each field in declaration order, and
-    // the second gives the oneof names. The first seven types list a oneof per field, which gives
+    // the second gives the oneof names. The first eight types list a oneof per field, which gives
     // each field explicit presence. The four types whose second array is null declare no oneofs. A
     // property name that does not match its class member makes descriptor construction fail, so
     // renaming a property requires the matching change here.

@@ -76,7 +76,7 @@ namespace Google.Play.Games.Shared.V1 {
       }
     }
 
-    /// <summary>Field number for the "WindowMode" field.</summary>
+    /// <summary>Field number for the "window_mode" field.</summary>
     public const int WindowModeFieldNumber = 3;
     /// <summary>
     /// Zero is the proto3 default and is never written to the wire, so a reader cannot tell it
