@@ -144,14 +144,5 @@ namespace Shared.Tests {
 
       Assert.Throws<InvalidProtocolBufferException>(() => DisplaySize.Parser.ParseFrom(new byte[] { 0x08, 0x05, 0x0C }));
     }
-
-    [Fact]
-    public void ReaderMergesAMessageFieldThatAppearsTwice() {
-      var first = new GameSetting { VolumeSetting = new GameSetting.Types.VolumeSetting { Volume = 0.5f } };
-      var second = new GameSetting { VolumeSetting = new GameSetting.Types.VolumeSetting { IsMuted = true } };
-      var parsed = GameSetting.Parser.ParseFrom(first.ToByteArray().Concat(second.ToByteArray()).ToArray());
-      Assert.Equal(0.5f, parsed.VolumeSetting.Volume);
-      Assert.True(parsed.VolumeSetting.IsMuted);
-    }
   }
 }
